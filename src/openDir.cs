@@ -14,7 +14,7 @@ public class openDir : MonoBehaviour {
     public void open()
     {
         // Hands the game's data folder path to the platform, which decides how to open it.
-        Application.OpenURL(Application.dataPath + "");
+        Application.OpenURL(Application.dataPath);
     }
 	
 }
